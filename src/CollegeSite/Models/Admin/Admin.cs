@@ -1,0 +1,3 @@
+namespace CollegeSite.Models.Admin
+{
+}
