@@ -9,8 +9,8 @@ namespace CollegeSite
 
         protected void btnLogin_Click(object sender, EventArgs e)
         {
-            string sqlstring = string.Format("SELECT Id FROM Admin WHERE Username = '{0}' AND Password = '{1}'", txtUsername.Text.Replace("'", "''"), txtPassword.Text.Replace("'", "''"));
-            if (functions.SelectQuery(sqlstring).Rows.Count > 0)
+            string sqlstring = "SELECT Id FROM Admin WHERE Username = @p0 AND Password = crypt(@p1, Password)";
+            if (functions.SelectQuery(sqlstring, txtUsername.Text, txtPassword.Text).Rows.Count > 0)
             {
                 Session["admin"] = txtUsername.Text;
                 Response.Redirect("Admin/ViewStudentAttendance.aspx");
